@@ -1,0 +1,44 @@
+using System.Drawing;
+
+/// <summary>
+/// 线型属性表
+/// </summary>
+internal sealed partial class LayerStyle
+{
+    /// <summary>
+    /// Stores the colour, width, line-type pattern and readiness flags for drawing lines on one
+    /// layer.
+    /// </summary>
+    private Color m_lineColor;
+    private float m_lineWidth;
+    private float m_lineLen;
+    private string m_lineTypePattern;
+    private bool m_isLineStyleOk;
+    private bool m_isLineScaleOk;
+
+    #region 构造函数
+
+    /// <summary>
+    /// 构造函数
+    /// </summary>
+    public LayerStyle()
+    {
+    }
+
+    /// <summary>
+    /// 复制构造函数
+    /// </summary>
+    /// <param name="rpt">原对象</param>
+    public LayerStyle(LayerStyle rpt)
+    {
+        // Copies field by field through the source's properties. The pattern string is shared with
+        // the source rather than duplicated, which is harmless because strings are immutable.
+        m_lineColor = rpt.LineColor;
+        m_lineWidth = rpt.LineWidth;
+        m_lineLen = rpt.LineLen;
+        m_lineTypePattern = rpt.LineTypePattern;
+        m_isLineStyleOk = rpt.IsLineStyleOk;
+        m_isLineScaleOk = rpt.IsLineScaleOk;
+    }
+    #endregion
+}
