@@ -796,6 +796,7 @@ namespace IvanExplorer
 			this.btnNamedUCS.Size = new System.Drawing.Size(80, 20);
 			this.btnNamedUCS.TabIndex = 389;
 			this.btnNamedUCS.TabStop = false;
+			this.btnNamedUCS.Click += new System.EventHandler(this.btnNamedUCS_Click);
 			this.btnNamedUCS.Text = "NamedUCS...";
 			// 
 			// txtNamedUCSName
@@ -837,6 +838,7 @@ namespace IvanExplorer
 			this.btnBaseUCS.Size = new System.Drawing.Size(80, 20);
 			this.btnBaseUCS.TabIndex = 362;
 			this.btnBaseUCS.TabStop = false;
+			this.btnBaseUCS.Click += new System.EventHandler(this.btnBaseUCS_Click);
 			this.btnBaseUCS.Text = "BaseUCS...";
 			// 
 			// txtBaseUCSName
@@ -1611,6 +1613,20 @@ namespace IvanExplorer
 			// ViewCenter has only x and y boxes.
 			txtViewCenterX.Text=m_objPsViewport.ViewCenter.X.ToString("F4");
 			txtViewCenterY.Text=m_objPsViewport.ViewCenter.Y.ToString("F4");
+		}
+
+		private void btnNamedUCS_Click(object sender, System.EventArgs e)
+		{
+			// Reached only when UCSType is NamedUCS and the UCS tab is enabled.
+			formUCS frm = new formUCS(m_objPsViewport.NamedUCS);
+			frm.ShowDialog(this);
+		}
+
+		private void btnBaseUCS_Click(object sender, System.EventArgs e)
+		{
+			// Reached only when BaseUCSType is UcsCaptureStyle and the UCS tab is enabled.
+			formUCS frm = new formUCS(m_objPsViewport.BaseUCS);
+			frm.ShowDialog(this);
 		}
 
 		private void btnDerived_Click(object sender, System.EventArgs e)

@@ -62,6 +62,13 @@ namespace IvanExplorer
 		
 		}
 
+		private void btnBaseUCS_Click(object sender, System.EventArgs e)
+		{
+			// Reached only when BaseUCSType is Derived.
+			formUCS frm = new formUCS(m_objUCS.BaseUCS);
+			frm.ShowDialog(this);
+		}
+
 		protected override void Dispose(bool disposing)
 		{
 			// InitializeComponent never creates the container, so components can be null here.
@@ -162,6 +169,7 @@ namespace IvanExplorer
             this.btnBaseUCS.Size = new System.Drawing.Size(80, 20);
             this.btnBaseUCS.TabIndex = 354;
             this.btnBaseUCS.TabStop = false;
+            this.btnBaseUCS.Click += new System.EventHandler(this.btnBaseUCS_Click);
             this.btnBaseUCS.Text = "BaseUCS...";
             // 
             // txtBaseUCSName

@@ -569,6 +569,7 @@ namespace IvanExplorer
 			this.btnNamedUCS.Size = new System.Drawing.Size(80, 20);
 			this.btnNamedUCS.TabIndex = 410;
 			this.btnNamedUCS.TabStop = false;
+			this.btnNamedUCS.Click += new System.EventHandler(this.btnNamedUCS_Click);
 			this.btnNamedUCS.Text = "NamedUCS...";
 			// 
 			// txtNamedUCSName
@@ -610,6 +611,7 @@ namespace IvanExplorer
 			this.btnBaseUCS.Size = new System.Drawing.Size(80, 20);
 			this.btnBaseUCS.TabIndex = 405;
 			this.btnBaseUCS.TabStop = false;
+			this.btnBaseUCS.Click += new System.EventHandler(this.btnBaseUCS_Click);
 			this.btnBaseUCS.Text = "BaseUCS...";
 			// 
 			// txtBaseUCSName
@@ -1378,6 +1380,20 @@ namespace IvanExplorer
 			// ViewCenter is shown as two coordinates only, matching the two boxes in its group.
 			txtCenterX.Text = m_objViewport.ViewCenter.X.ToString("F4");
 			txtCenterY.Text = m_objViewport.ViewCenter.Y.ToString("F4");
+		}
+
+		private void btnNamedUCS_Click(object sender, System.EventArgs e)
+		{
+			// Reached only when UCSType is NamedUCS and the UCS tab is enabled.
+			formUCS frm = new formUCS(m_objViewport.NamedUCS);
+			frm.ShowDialog(this);
+		}
+
+		private void btnBaseUCS_Click(object sender, System.EventArgs e)
+		{
+			// Reached only when BaseUCSType is PluginUCS and the UCS tab is enabled.
+			formUCS frm = new formUCS(m_objViewport.BaseUCS);
+			frm.ShowDialog(this);
 		}
 
 		private void btnDerived_Click(object sender, System.EventArgs e)
