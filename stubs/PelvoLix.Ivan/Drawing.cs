@@ -33,6 +33,7 @@ namespace PelvoLix.Ivan
 		public DrawingObjectTable<View> Views { get; } = new DrawingObjectTable<View>();
 		public DrawingObjectTable<Viewport> Viewports { get; } = new DrawingObjectTable<Viewport>();
 		public DrawingObjectTable<Layout> Layouts { get; } = new DrawingObjectTable<Layout>();
+		public DrawingObjectTable<MLineStyle> MLineStyles { get; } = new DrawingObjectTable<MLineStyle>();
 
 		/// <summary>The $ACADVER of the HEADER; AC1009 and older read as R12.</summary>
 		public AcadVersion FormatVersion
@@ -182,6 +183,8 @@ namespace PelvoLix.Ivan
 			switch (r.m_dxfName)
 			{
 				case "LAYOUT": Layouts.Add(Make<Layout>(r)); break;
+				case "MLINESTYLE": MLineStyles.Add(Make<MLineStyle>(r)); break;
+				case "IMAGEDEF": Make<RasterImageDef>(r); break;
 				case "DICTIONARY":
 					// Each entry is a name (code 3) followed by the handle it names (350 or 360).
 					for (int i = 0; i + 1 < r.m_groups.Count; i++)

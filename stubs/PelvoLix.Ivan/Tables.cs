@@ -225,4 +225,16 @@ namespace PelvoLix.Ivan
 		public Lineweight DIMLWD { get { return (Lineweight)Int(371, -2); } }
 		public Lineweight DIMLWE { get { return (Lineweight)Int(372, -2); } }
 	}
+
+	/// <summary>An MLINESTYLE object; its members stand in MLineStyles.cs.</summary>
+	public partial class MLineStyle : DrawingObject
+	{
+		public override ObjectType ObjectType { get { return ObjectType.ITMLINESTYLE; } }
+	}
+
+	/// <summary>An IMAGEDEF object; its members stand in Images.cs.</summary>
+	public partial class RasterImageDef : DrawingObject
+	{
+		public override ObjectType ObjectType { get { return ObjectType.ITRASTERIMAGEDEF; } }
+	}
 }
