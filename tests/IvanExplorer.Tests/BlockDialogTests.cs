@@ -26,17 +26,28 @@ namespace IvanExplorer.Tests
 			return string.Join("|", x.ToString("F2"), y.ToString("F2"), z.ToString("F2"));
 		}
 
-		/// <summary>Clicks btnDerived and checks that it opened the base dialog of type T.</summary>
-		private static void DerivedOpens<T>(Form form) where T : Form
+		/// <summary>Clicks btnDerived and checks that it opened formDrawingEntity on the same entity; closes the form.</summary>
+		private static void DerivedOpensDrawingEntity(Form form, DrawingEntity entity)
 		{
-			Assert.IsType<T>(ClickOpens(form, "btnDerived"));
+			Form dialog = ClickOpens(form, "btnDerived");
+			Assert.IsType<formDrawingEntity>(dialog);
+			Assert.Same(entity, Field<DrawingEntity>(dialog, "m_objDrawingEntity"));
+			form.Close();
+		}
+
+		private static void DerivedOpensDimension(Form form, Dimension dimension)
+		{
+			Form dialog = ClickOpens(form, "btnDerived");
+			Assert.IsType<formDimension>(dialog);
+			Assert.Same(dimension, Field<Dimension>(dialog, "m_objDimension"));
 			form.Close();
 		}
 
 		[Fact]
 		public void BlockReferenceShowsItsValuesAndAttributes()
 		{
-			formBlockReference form = Shown(new formBlockReference(Entity<BlockReference>("600"), false));
+			BlockReference entity = Entity<BlockReference>("600");
+			formBlockReference form = Shown(new formBlockReference(entity, false));
 			Assert.Equal("_ArchTick", Text(form, "txtName"));
 			Assert.Equal(F2(5.25, 6.5, 0), Point(form, "txtInsertionPoint"));
 			Assert.Equal(F2(0, 0, 1), Point(form, "txtNormal"));
@@ -44,13 +55,14 @@ namespace IvanExplorer.Tests
 			Assert.Equal(1.0.ToString("F2"), Text(form, "txtZScaleFactor"));
 			Assert.Equal(45.0.ToString("F2"), Text(form, "txtRotation"));
 			Assert.Equal(new[] { "1|DOOR_NO|D-101", "2|MATERIAL|Oak" }, Rows(form, "lvwAttributes"));
-			DerivedOpens<formDrawingEntity>(form);
+			DerivedOpensDrawingEntity(form, entity);
 		}
 
 		[Fact]
 		public void MInsertBlockReferenceShowsItsRowsAndColumns()
 		{
-			formMInsertBlockReference form = Shown(new formMInsertBlockReference(Entity<MInsertBlockReference>("604"), false));
+			MInsertBlockReference entity = Entity<MInsertBlockReference>("604");
+			formMInsertBlockReference form = Shown(new formMInsertBlockReference(entity, false));
 			Assert.Equal("_ArchTick", Text(form, "txtName"));
 			Assert.Equal(F2(20, 1.5, 0), Point(form, "txtInsertionPoint"));
 			Assert.Equal("2", Text(form, "txtRows"));
@@ -58,13 +70,14 @@ namespace IvanExplorer.Tests
 			Assert.Equal(5.25.ToString("F2"), Text(form, "txtRowSpacing"));
 			Assert.Equal(10.5.ToString("F2"), Text(form, "txtColumnSpacing"));
 			Assert.Empty(Rows(form, "lvwAttributes"));
-			DerivedOpens<formDrawingEntity>(form);
+			DerivedOpensDrawingEntity(form, entity);
 		}
 
 		[Fact]
 		public void AttributeDefinitionShowsItsTextsStyleAndFlags()
 		{
-			formAttributeDefinition form = Shown(new formAttributeDefinition(Entity<AttributeDefinition>("605"), false));
+			AttributeDefinition entity = Entity<AttributeDefinition>("605");
+			formAttributeDefinition form = Shown(new formAttributeDefinition(entity, false));
 			Assert.Equal("ROOM", Text(form, "txtTag"));
 			Assert.Equal("Room number?", Text(form, "txtPrompt"));
 			Assert.Equal("TBD", Text(form, "txtDefaultText"));
@@ -73,13 +86,14 @@ namespace IvanExplorer.Tests
 			Assert.Equal("Annotative", Text(form, "txtStyle"));
 			// Flags 12: verify (4) and preset (8).
 			Assert.Equal("False|False|True|True", string.Join("|", Text(form, "txtInvisible"), Text(form, "txtConstant"), Text(form, "txtVerify"), Text(form, "txtPreset")));
-			DerivedOpens<formDrawingEntity>(form);
+			DerivedOpensDrawingEntity(form, entity);
 		}
 
 		[Fact]
 		public void AttributeShowsItsTextAndTheStandardStyleByDefault()
 		{
-			formAttribute form = Shown(new formAttribute(Entity<BlockReference>("600").Attributes[0], false));
+			PelvoLix.Ivan.Attribute entity = Entity<BlockReference>("600").Attributes[0];
+			formAttribute form = Shown(new formAttribute(entity, false));
 			Assert.Equal("DOOR_NO", Text(form, "txtTag"));
 			Assert.Equal("D-101", Text(form, "txtTextString"));
 			Assert.Equal(2.5.ToString("F2"), Text(form, "txtHeight"));
@@ -88,80 +102,87 @@ namespace IvanExplorer.Tests
 			Assert.Equal("Standard", Text(form, "txtStyle"));
 			Assert.Equal("True", Text(form, "txtInvisible"));
 			Assert.Equal("False", Text(form, "txtConstant"));
-			DerivedOpens<formDrawingEntity>(form);
+			DerivedOpensDrawingEntity(form, entity);
 		}
 
 		[Fact]
 		public void RegisteredEntityShowsItsDxfName()
 		{
-			formRegisteredEntity form = Shown(new formRegisteredEntity(Entity<RegisteredEntity>("60C"), false));
+			RegisteredEntity entity = Entity<RegisteredEntity>("60C");
+			formRegisteredEntity form = Shown(new formRegisteredEntity(entity, false));
 			Assert.Equal("WIPEOUT", Text(form, "txtDxfName"));
-			DerivedOpens<formDrawingEntity>(form);
+			DerivedOpensDrawingEntity(form, entity);
 		}
 
 		[Fact]
 		public void AlignedDimensionShowsItsPoints()
 		{
-			formAlignedDimension form = Shown(new formAlignedDimension(Entity<AlignedDimension>("606"), false));
+			AlignedDimension entity = Entity<AlignedDimension>("606");
+			formAlignedDimension form = Shown(new formAlignedDimension(entity, false));
 			Assert.Equal(F2(10, 20, 0), Point(form, "txtExtensionLine1Origin"));
 			Assert.Equal(F2(20, 20, 0.5), Point(form, "txtExtensionLine2Origin"));
 			Assert.Equal(F2(10, 25, 0), Point(form, "txtDimensionLineLocation"));
-			DerivedOpens<formDimension>(form);
+			DerivedOpensDimension(form, entity);
 		}
 
 		[Fact]
 		public void OrdinateDimensionShowsItsPointsAndMeasuresX()
 		{
-			formOrdinateDimension form = Shown(new formOrdinateDimension(Entity<OrdinateDimension>("607"), false));
+			OrdinateDimension entity = Entity<OrdinateDimension>("607");
+			formOrdinateDimension form = Shown(new formOrdinateDimension(entity, false));
 			Assert.Equal(F2(30.25, 5, 0), Point(form, "txtDefiningPoint"));
 			Assert.Equal(F2(32, 12, 0), Point(form, "txtLeaderEndPoint"));
 			Assert.Equal("True", Text(form, "txtUseXAxis"));
-			DerivedOpens<formDimension>(form);
+			DerivedOpensDimension(form, entity);
 		}
 
 		[Fact]
 		public void ThreePointAngularDimensionShowsItsPoints()
 		{
-			formThreePointAngularDimension form = Shown(new formThreePointAngularDimension(Entity<ThreePointAngularDimension>("608"), false));
+			ThreePointAngularDimension entity = Entity<ThreePointAngularDimension>("608");
+			formThreePointAngularDimension form = Shown(new formThreePointAngularDimension(entity, false));
 			Assert.Equal(F2(40, 0, 0), Point(form, "txtCenterPoint"));
 			Assert.Equal(F2(50, 0, 0), Point(form, "txtExtensionLine1Point"));
 			Assert.Equal(F2(40, 6, 0), Point(form, "txtExtensionLine2Point"));
 			Assert.Equal(F2(44, 8, 0), Point(form, "txtArcPoint"));
-			DerivedOpens<formDimension>(form);
+			DerivedOpensDimension(form, entity);
 		}
 
 		[Fact]
 		public void TwoLineAngularDimensionShowsItsPoints()
 		{
-			formTwoLineAngularDimension form = Shown(new formTwoLineAngularDimension(Entity<TwoLineAngularDimension>("609"), false));
+			TwoLineAngularDimension entity = Entity<TwoLineAngularDimension>("609");
+			formTwoLineAngularDimension form = Shown(new formTwoLineAngularDimension(entity, false));
 			Assert.Equal(F2(60, 0, 0), Point(form, "txtLine1Start"));
 			Assert.Equal(F2(70, 0, 0), Point(form, "txtLine1End"));
 			Assert.Equal(F2(60, 1, 0), Point(form, "txtLine2Start"));
 			Assert.Equal(F2(70, 10, 0), Point(form, "txtLine2End"));
 			Assert.Equal(F2(67.5, 4.5, 0), Point(form, "txtArcPoint"));
-			DerivedOpens<formDimension>(form);
+			DerivedOpensDimension(form, entity);
 		}
 
 		[Fact]
 		public void RadialDimensionShowsItsPointsAndLeaderLength()
 		{
-			formRadialDimension form = Shown(new formRadialDimension(Entity<RadialDimension>("60A"), false));
+			RadialDimension entity = Entity<RadialDimension>("60A");
+			formRadialDimension form = Shown(new formRadialDimension(entity, false));
 			Assert.Equal(F2(80, 5, 0), Point(form, "txtCenter"));
 			Assert.Equal(F2(84, 8, 0), Point(form, "txtChordPoint"));
 			Assert.Equal(2.75.ToString("F2"), Text(form, "txtLeaderLength"));
-			DerivedOpens<formDimension>(form);
+			DerivedOpensDimension(form, entity);
 		}
 
 		[Fact]
 		public void JoggedDimensionShowsItsPointsAndJogAngle()
 		{
-			formJoggedDimension form = Shown(new formJoggedDimension(Entity<JoggedDimension>("60B"), false));
+			JoggedDimension entity = Entity<JoggedDimension>("60B");
+			formJoggedDimension form = Shown(new formJoggedDimension(entity, false));
 			Assert.Equal(F2(100, 50, 0), Point(form, "txtCenter"));
 			Assert.Equal(F2(96, 15, 0), Point(form, "txtChordPoint"));
 			Assert.Equal(F2(98, 10, 0), Point(form, "txtOverrideCenter"));
 			Assert.Equal(F2(97, 17.5, 0), Point(form, "txtJogPoint"));
 			Assert.Equal(0.785.ToString("F2"), Text(form, "txtJogAngle"));
-			DerivedOpens<formDimension>(form);
+			DerivedOpensDimension(form, entity);
 		}
 	}
 }
