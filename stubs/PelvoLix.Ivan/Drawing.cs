@@ -330,6 +330,32 @@ namespace PelvoLix.Ivan
 			return m_drawing == null ? null : m_drawing.Lookup(Str(code, null)) as T;
 		}
 
+		/// <summary>Every point in <paramref name="code"/>, code + 10 and code + 20, in file order.</summary>
+		internal List<Point3d> P3List(int code)
+		{
+			var points = new List<Point3d>();
+			foreach (DxfGroup g in m_groups)
+			{
+				double value = g.Code == code || g.Code == code + 10 || g.Code == code + 20 ? double.Parse(g.Value, CultureInfo.InvariantCulture) : 0;
+				if (g.Code == code)
+					points.Add(new Point3d(value, 0, 0));
+				else if (g.Code == code + 10 && points.Count > 0)
+					points[points.Count - 1] = new Point3d(points[points.Count - 1].X, value, 0);
+				else if (g.Code == code + 20 && points.Count > 0)
+					points[points.Count - 1] = new Point3d(points[points.Count - 1].X, points[points.Count - 1].Y, value);
+			}
+			return points;
+		}
+
+		/// <summary>The groups that follow the subclass marker (code 100) <paramref name="subclass"/>.</summary>
+		internal DrawingObject Subclass(string subclass)
+		{
+			var part = new DrawingObject();
+			int i = m_groups.FindIndex(g => g.Code == 100 && g.Value == subclass);
+			part.Attach(m_drawing, m_dxfName, i < 0 ? new List<DxfGroup>() : m_groups.GetRange(i + 1, m_groups.Count - i - 1));
+			return part;
+		}
+
 		/// <summary>Every value of <paramref name="code"/>, in file order.</summary>
 		internal List<string> All(int code)
 		{
