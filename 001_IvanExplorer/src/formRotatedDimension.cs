@@ -5,6 +5,7 @@ namespace IvanExplorer
     using System.ComponentModel;
     using System.Drawing;
     using System.Windows.Forms;
+    using Point = System.Drawing.Point;
 
     /// <summary>
     /// Summary description for formRotatedDimension.
