@@ -42,6 +42,7 @@ namespace IvanExplorer
 			AddTable("UCSs", m_objDrawing.UCSs, objUCS => objUCS.Name);
 			AddTable("Views", m_objDrawing.Views, objView => objView.Name);
 			AddTable("Viewports", m_objDrawing.Viewports, objViewport => objViewport.Name);
+			AddTable("MLineStyles", m_objDrawing.MLineStyles, objMLineStyle => objMLineStyle.Name);
 		}
 
 		/// <summary>
@@ -75,6 +76,8 @@ namespace IvanExplorer
 				objDialog = new formView((PelvoLix.Ivan.View)objRecord);
 			else if (objRecord is Viewport)
 				objDialog = new formViewport((Viewport)objRecord);
+			else if (objRecord is MLineStyle)
+				objDialog = new formMLineStyle((MLineStyle)objRecord);
 			else
 				return;
 			objDialog.ShowDialog(this);

@@ -310,4 +310,12 @@ internal sealed class AciPalette
     }
 
     #endregion
+
+    /// <summary>
+    /// The colour at <paramref name="index"/> (0..255).
+    /// </summary>
+    public Argb this[int index]
+    {
+        get { return m_argbColors[index]; }
+    }
 }
