@@ -15,6 +15,7 @@ namespace IvanExplorer
 
 		private System.ComponentModel.IContainer components;
 		private System.Windows.Forms.Button btnDerived;
+		private System.Windows.Forms.Button btnColor;
 		private System.Windows.Forms.TextBox txtLayer;
 		private System.Windows.Forms.Label Label1;
 		private System.Windows.Forms.TextBox txtColor;
@@ -52,6 +53,12 @@ namespace IvanExplorer
 			txtOnLayout.Text = m_boolOnLayout.ToString();
 		}
 
+		private void btnColor_Click(object sender, System.EventArgs e)
+		{
+			formColor form = new formColor(m_objDrawingEntity.Color);
+			form.ShowDialog(this);
+		}
+
 		private void btnDerived_Click(object sender, System.EventArgs e)
 		{
 			formDrawingObject form = new formDrawingObject(m_objDrawingEntity);
@@ -68,6 +75,7 @@ namespace IvanExplorer
 		private void InitializeComponent()
 		{
 			this.btnDerived = new System.Windows.Forms.Button();
+			this.btnColor = new System.Windows.Forms.Button();
 			this.txtLayer = new System.Windows.Forms.TextBox();
 			this.Label1 = new System.Windows.Forms.Label();
 			this.txtColor = new System.Windows.Forms.TextBox();
@@ -115,6 +123,14 @@ namespace IvanExplorer
 			this.txtColor.ReadOnly = true;
 			this.txtColor.Size = new System.Drawing.Size(160, 20);
 			this.txtColor.TabStop = false;
+			//
+			// btnColor
+			//
+			this.btnColor.Location = new System.Drawing.Point(279, 42);
+			this.btnColor.Name = "btnColor";
+			this.btnColor.Size = new System.Drawing.Size(60, 20);
+			this.btnColor.Text = "Color...";
+			this.btnColor.Click += new System.EventHandler(this.btnColor_Click);
 			//
 			// Label3
 			//
@@ -208,7 +224,7 @@ namespace IvanExplorer
 			//
 			// btnDerived
 			//
-			this.btnDerived.Location = new System.Drawing.Point(122, 260);
+			this.btnDerived.Location = new System.Drawing.Point(188, 260);
 			this.btnDerived.Name = "btnDerived";
 			this.btnDerived.Size = new System.Drawing.Size(151, 23);
 			this.btnDerived.Text = "DrawingObject properties...";
@@ -218,8 +234,9 @@ namespace IvanExplorer
 			//
 			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-			this.ClientSize = new System.Drawing.Size(289, 295);
+			this.ClientSize = new System.Drawing.Size(349, 295);
 			this.Controls.Add(this.btnDerived);
+			this.Controls.Add(this.btnColor);
 			this.Controls.Add(this.txtLayer);
 			this.Controls.Add(this.Label1);
 			this.Controls.Add(this.txtColor);

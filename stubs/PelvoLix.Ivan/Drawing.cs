@@ -63,7 +63,8 @@ namespace PelvoLix.Ivan
 				int code;
 				if (!int.TryParse(lines[i].Trim(), NumberStyles.Integer, CultureInfo.InvariantCulture, out code))
 					throw new InvalidDataException(path + " is not a DXF drawing: line " + (i + 1) + " holds no group code.");
-				groups.Add(new DxfGroup(code, lines[i + 1].Trim()));
+				// Values keep their spaces (a text may end in one); only a record's type is trimmed.
+				groups.Add(new DxfGroup(code, code == 0 ? lines[i + 1].Trim() : lines[i + 1].TrimEnd('\r')));
 			}
 			if (groups.Count == 0 || groups[0].Code != 0 || groups[0].Value != "SECTION")
 				throw new InvalidDataException(path + " is not a DXF drawing: it does not begin with a SECTION.");

@@ -65,6 +65,7 @@ namespace IvanExplorer.Tests
 			Assert.Equal("False", Text(form, "txtOnLayout"));
 			Form drawingObject = ClickOpens(form, "btnDerived");
 			Assert.Equal("400", Text(drawingObject, "txtHandle"));
+			Assert.Equal("Red", Text(ClickOpens(form, "btnColor"), "txtEntityColor"));
 			Assert.Equal("ITTEXT", Text(drawingObject, "txtObjectType"));
 			form.Close();
 
@@ -76,6 +77,35 @@ namespace IvanExplorer.Tests
 			Assert.Equal("ByLayer", Text(onLayout, "txtLineweight"));
 			Assert.Equal("True", Text(onLayout, "txtOnLayout"));
 			onLayout.Close();
+		}
+
+		[Fact]
+		public void MTextShowsItsBackgroundMaskOnlyWhenItHasOne()
+		{
+			formMText form = Shown(new formMText(Entity<MText>("401"), false));
+			Assert.Equal("First part, second part", Text(form, "txtTextString"));
+			Assert.Equal("MiddleCenter", Text(form, "txtAttachment"));
+			Assert.Equal("Exact", Text(form, "txtSpacingStyle"));
+			Assert.Equal(F2(90), Text(form, "txtRotation"));
+			Assert.Equal(F2(38.5), Text(form, "txtExtentsWidth"));
+			// The test drawing is R2000, so the rectangle height stays blank.
+			Assert.Equal("", Text(form, "txtRectHeight"));
+			Assert.False(Find(form, "txtRectHeight").Enabled);
+			Assert.Equal("True", Text(form, "txtHasBackgroundMask"));
+			Assert.Equal(F2(1.25), Text(form, "txtBorderOffsetFactor"));
+			Assert.Equal("3", Text(form, "txtBackgroundColor"));
+			Form color = ClickOpens(form, "btnBackgroundColor");
+			Assert.Equal("Green", Text(color, "txtEntityColor"));
+			Assert.Equal("255", Text(color, "txtGreen"));
+			Derived<formDrawingEntity>(form);
+			form.Close();
+
+			formMText plain = Shown(new formMText(Entity<MText>("402"), false));
+			Assert.Equal("False", Text(plain, "txtHasBackgroundMask"));
+			Assert.False(Find(plain, "btnBackgroundColor").Enabled);
+			Assert.Equal("", Text(plain, "txtBackgroundColor"));
+			Assert.Equal(F2(0), Text(plain, "txtRotation"));
+			plain.Close();
 		}
 
 		[Fact]
