@@ -66,7 +66,9 @@ namespace IvanExplorer
 			System.Windows.Forms.Form objDialog;
 			object objRecord = tvwTables.SelectedNode.Tag;
 
-			if (objRecord is Linetype)
+			if (objRecord is Block)
+				objDialog = new formBlock((Block)objRecord);
+			else if (objRecord is Linetype)
 				objDialog = new formLinetype((Linetype)objRecord);
 			else if (objRecord is DimStyle)
 				objDialog = new formDimStyle((DimStyle)objRecord);

@@ -1,3 +1,5 @@
+using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using PelvoLix.Ivan;
@@ -183,6 +185,77 @@ namespace IvanExplorer.Tests
 			Assert.Equal(F2(97, 17.5, 0), Point(form, "txtJogPoint"));
 			Assert.Equal(0.785.ToString("F2"), Text(form, "txtJogAngle"));
 			DerivedOpensDimension(form, entity);
+		}
+
+		/// <summary>The text of the message box that clicking the button shows; under Mono a MessageBox is a Form.</summary>
+		private static string Message(Form form, string button)
+		{
+			Form box = ClickOpens(form, button);
+			return box == null ? null : Field<string>(box, "msgbox_text");
+		}
+
+		[Fact]
+		public void BlockShowsItsHeaderAndPagesThroughItsEntities()
+		{
+			formBlock model = Shown(new formBlock(m_drawing.Blocks["*Model_Space"]));
+			Assert.Equal("True|Model|False", string.Join("|", Text(model, "txtIsLayout"), Text(model, "txtLayout"), Text(model, "txtIsAnonymous")));
+			model.Close();
+
+			formBlock form = Shown(new formBlock(m_drawing.Blocks["*U7"]));
+			Assert.Equal("*U7", Text(form, "txtName"));
+			Assert.Equal("Paging test", Text(form, "txtDescription"));
+			Assert.Equal("False|", Text(form, "txtIsLayout") + "|" + Text(form, "txtLayout"));
+			Assert.Equal("True", Text(form, "txtIsAnonymous"));
+			string[] first = Rows(form, "lvwEntities");
+			Assert.Equal(100, first.Length);
+			Assert.Equal("1|ITBLOCKREFERENCE|_ArchTick", first[0]);
+			Assert.Equal("100|ITPOINT", first[99]);
+			Assert.Equal("Top of entities reached.", Message(form, "btnPrevPage"));
+			Assert.Equal(first, Rows(form, "lvwEntities"));
+
+			string[] second = Enumerable.Range(101, 5).Select(n => n + "|ITPOINT").ToArray();
+			Assert.Null(Message(form, "btnNextPage"));
+			Assert.Equal(second, Rows(form, "lvwEntities"));
+			Assert.Equal("End of entities reached.", Message(form, "btnNextPage"));
+			Assert.Equal(second, Rows(form, "lvwEntities"));
+			Assert.Null(Message(form, "btnPrevPage"));
+			Assert.Equal(first, Rows(form, "lvwEntities"));
+			form.Close();
+		}
+
+		[Fact]
+		public void DoubleClickOpensTheDialogOfEachEntityType()
+		{
+			var seen = new HashSet<ObjectType>();
+			foreach (string name in new[] { "*Model_Space", "*Paper_Space" })
+			{
+				formBlock form = Shown(new formBlock(m_drawing.Blocks[name]));
+				ListView list = (ListView)Find(form, "lvwEntities");
+				DrawingEntityList entities = Field<DrawingEntityList>(form, "m_listEntities");
+				for (int i = 0; i < list.Items.Count; i++)
+				{
+					list.Items[i].Selected = true;
+					Form dialog = Opens(() => DoubleClick(list));
+					list.Items[i].Selected = false;
+					Assert.Equal("form" + entities[i].GetType().Name, dialog.GetType().Name, ignoreCase: true);
+					seen.Add(entities[i].ObjectType);
+				}
+				form.Close();
+			}
+			// Every entity type, so every case of formBlock's switch.
+			Assert.Equal(Enum.GetValues(typeof(ObjectType)).Cast<ObjectType>().Where(t => t >= ObjectType.ITLINE), seen.OrderBy(t => t));
+		}
+
+		[Fact]
+		public void MainWindowOpensABlock()
+		{
+			formMain main = Shown(new formMain(DrawingPath));
+			TreeView tree = (TreeView)Find(main, "tvwTables");
+			tree.SelectedNode = tree.Nodes.Cast<TreeNode>().First(n => n.Text == "Blocks").Nodes.Cast<TreeNode>().First(n => n.Text == "*U7");
+			Form dialog = Opens(() => DoubleClick(tree));
+			Assert.IsType<formBlock>(dialog);
+			Assert.Equal("*U7", Text(dialog, "txtName"));
+			main.Close();
 		}
 	}
 }
