@@ -116,6 +116,20 @@ namespace IvanExplorer.Tests
 		}
 
 		[Fact]
+		public void BlockReferenceHandsItsEntitiesItsColourLinetypeLineweightAndLayer()
+		{
+			PelvoLix.Ivan.Drawing drawing = FormProbe.OpenDrawing();
+			PelvoLix.Ivan.BlockReference insert = (PelvoLix.Ivan.BlockReference)System.Linq.Enumerable.First(drawing.Blocks["*Model_Space"].Entities.Select(1000), e => e.Handle == "600");
+			EntityBinding binding = new EntityBinding(insert, drawing.Blocks["_ArchTick"]);
+			EntityContext context = FormProbe.Field<EntityContext>(binding, "m_entityCtx");
+			Assert.Equal(5, context.InstanceColor.ColorIndex);
+			Assert.Equal("DASHED", context.InstanceLinetype.Name);
+			Assert.Equal(PelvoLix.Ivan.Lineweight.LW025, context.InstanceLineweight);
+			Assert.Equal("ByLayer", context.InstancePlotStyle.Name);
+			Assert.Equal("Walls", context.CurrentByLayer.Name);
+		}
+
+		[Fact]
 		public void ArgbPacksAlphaRedGreenBlueKeepingLowEightBits()
 		{
 			Assert.Equal(unchecked((int)0xFFFF0000), new AciPalette()[1].Value);
