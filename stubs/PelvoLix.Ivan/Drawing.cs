@@ -50,7 +50,7 @@ namespace PelvoLix.Ivan
 		public static Drawing Open(string path)
 		{
 			var drawing = new Drawing();
-			drawing.Read(ReadGroups(path), path);
+			drawing.Read(ReadGroups(path));
 			return drawing;
 		}
 
@@ -72,7 +72,7 @@ namespace PelvoLix.Ivan
 		}
 
 		/// <summary>Splits the groups into records, each beginning at a group of code 0.</summary>
-		private void Read(List<DxfGroup> groups, string path)
+		private void Read(List<DxfGroup> groups)
 		{
 			var records = new List<DrawingObject>();
 			DrawingObject current = null;
@@ -118,7 +118,7 @@ namespace PelvoLix.Ivan
 					continue;
 				if (r.m_dxfName == "BLOCK")
 				{
-					block = FindBlock(r.Str(2));
+					block = Blocks[r.Str(2)];
 					if (block == null)
 					{
 						block = new Block();
@@ -130,7 +130,7 @@ namespace PelvoLix.Ivan
 					continue;
 				}
 				if (r.m_dxfName == "ENDBLK") { block = null; parent = null; continue; }
-				Block target = section == "ENTITIES" ? FindBlock(r.Int(67) == 1 ? "*Paper_Space" : "*Model_Space") : block;
+				Block target = section == "ENTITIES" ? Blocks[r.Int(67) == 1 ? "*Paper_Space" : "*Model_Space"] : block;
 				if (r.m_dxfName == "SEQEND") { parent = null; continue; }
 				if (r.m_dxfName == "VERTEX" && parent != null)
 				{
@@ -154,14 +154,6 @@ namespace PelvoLix.Ivan
 					target.m_entities.Add(entity);
 				}
 			}
-		}
-
-		private Block FindBlock(string name)
-		{
-			foreach (Block b in Blocks)
-				if (string.Equals(b.Name, name, StringComparison.OrdinalIgnoreCase))
-					return b;
-			return null;
 		}
 
 		private void AddTableRecord(DrawingObject r)

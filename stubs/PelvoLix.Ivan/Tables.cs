@@ -12,6 +12,7 @@ namespace PelvoLix.Ivan
 
 		public override ObjectType ObjectType { get { return ObjectType.ITBLOCK; } }
 		public string Name { get { return Str(2, m_header.Str(2)); } }
+		internal override string RecordName { get { return Name; } }
 		public string Description { get { return m_header.Str(4); } }
 		public bool IsAnonymous { get { return m_header.Flag(70, 1); } }
 		/// <summary>The layout of a model or paper space block record (code 340), or null.</summary>
