@@ -28,7 +28,7 @@ namespace IvanExplorer
 			{
 				m_objDrawing = Drawing.Open(m_strPath);
 			}
-			catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException)
+			catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException || ex is InvalidDataException)
 			{
 				MessageBox.Show(ex.Message, "IvanExplorer");
 				Close();

@@ -61,25 +61,42 @@ namespace PelvoLix.Ivan
 
 	public partial class Dimension
 	{
-		public Block AnonymousBlock { get { return m_drawing.Blocks[Str(2)]; } }
-		public DimStyle DimStyle { get { return m_drawing.DimStyles[Str(3, "Standard")]; } }
-		public double Measurement { get { return Dbl(42); } }
-		public string TextOverride { get { return Str(1); } }
-		public Point3d TextMidpoint { get { return P3(11); } }
+		/// <summary>
+		/// The groups before the kind's own subclass marker (the one after AcDbDimension), so that
+		/// a kind's codes (41 and 71 of an arc dimension) are not read as the dimension's; all of
+		/// them where the record has no markers (R12).
+		/// </summary>
+		private DrawingObject Common
+		{
+			get
+			{
+				int i = m_groups.FindIndex(g => g.Code == 100 && g.Value == "AcDbDimension");
+				int end = i < 0 ? -1 : m_groups.FindIndex(i + 1, g => g.Code == 100);
+				var part = new DrawingObject();
+				part.Attach(m_drawing, m_dxfName, end < 0 ? m_groups : m_groups.GetRange(0, end));
+				return part;
+			}
+		}
+
+		public Block AnonymousBlock { get { return m_drawing.Blocks[Common.Str(2)]; } }
+		public DimStyle DimStyle { get { return m_drawing.DimStyles[Common.Str(3, "Standard")]; } }
+		public double Measurement { get { return Common.Dbl(42); } }
+		public string TextOverride { get { return Common.Str(1); } }
+		public Point3d TextMidpoint { get { return Common.P3(11); } }
 		/// <summary>The Z of the text midpoint (code 31).</summary>
-		public double Elevation { get { return Dbl(31); } }
-		public AttachmentPoint AttachmentPoint { get { return (AttachmentPoint)Int(71, 5); } }
-		public LineSpacingStyle LineSpacingStyle { get { return (LineSpacingStyle)Int(72, 1); } }
-		public double LineSpacingFactor { get { return Dbl(41, 1); } }
-		public double TextRotation { get { return Dbl(53); } }
-		public double HorizontalDirection { get { return Dbl(51); } }
+		public double Elevation { get { return Common.Dbl(31); } }
+		public AttachmentPoint AttachmentPoint { get { return (AttachmentPoint)Common.Int(71, 5); } }
+		public LineSpacingStyle LineSpacingStyle { get { return (LineSpacingStyle)Common.Int(72, 1); } }
+		public double LineSpacingFactor { get { return Common.Dbl(41, 1); } }
+		public double TextRotation { get { return Common.Dbl(53); } }
+		public double HorizontalDirection { get { return Common.Dbl(51); } }
 		/// <summary>Where the dimension's block is inserted (code 12).</summary>
-		public Point3d BlockInsertionPoint { get { return P3(12); } }
+		public Point3d BlockInsertionPoint { get { return Common.P3(12); } }
 		// A DIMENSION inserts its block unscaled: no group code holds a scale.
 		public double BlockXScaleFactor { get { return 1; } }
 		public double BlockYScaleFactor { get { return 1; } }
 		public double BlockZScaleFactor { get { return 1; } }
-		public Point3d Normal { get { return NormalVector; } }
+		public Point3d Normal { get { return Common.NormalVector; } }
 		public List<DimStyleOverride> Overrides { get { return DimStyleOverride.Read(this); } }
 		public bool HasOverrides { get { return Overrides.Count > 0; } }
 	}

@@ -94,7 +94,34 @@ namespace PelvoLix.Ivan
 				if (section == "TABLES") AddTableRecord(r);
 				else if (section == "OBJECTS") AddObject(r);
 			}
+			// Every drawing has a model and a paper space, where the file names them or not.
+			AddNamed(Blocks, "BLOCK_RECORD", "*Model_Space");
+			AddNamed(Blocks, "BLOCK_RECORD", "*Paper_Space");
 			ReadBlocks(records);
+			foreach (DimStyle style in DimStyles)
+				if (style.IndexOf(340) < 0)
+					AddNamed(TextStyles, "STYLE", "Standard");
+		}
+
+		/// <summary>
+		/// Adds a record of that name with the DXF defaults where the table lacks it, as a CAD
+		/// program does for what a file's objects name and its tables leave out.
+		/// </summary>
+		private void AddNamed<T>(DrawingObjectTable<T> table, string dxfName, string name) where T : DrawingObject, new()
+		{
+			if (table[name] == null)
+				table.Add(Make<T>(new DrawingObject { m_dxfName = dxfName, m_groups = { new DxfGroup(2, name) } }));
+		}
+
+		/// <summary>Adds the layer, linetype, text style and dimension style that an entity names.</summary>
+		private void AddNamedBy(DrawingEntity entity)
+		{
+			AddNamed(Layers, "LAYER", entity.Str(8, "0"));
+			AddNamed(Linetypes, "LTYPE", entity.Str(6, "ByLayer"));
+			if (entity is Text || entity is MText || entity is AttributeDefinition || entity is Attribute)
+				AddNamed(TextStyles, "STYLE", entity.Str(7, "Standard"));
+			if (entity is Dimension || entity is Leader || entity is Tolerance)
+				AddNamed(DimStyles, "DIMSTYLE", entity.Str(3, "Standard"));
 		}
 
 		/// <summary>The value that follows the HEADER variable <paramref name="name"/> (e.g. "$ACADVER"), or null.</summary>
@@ -142,6 +169,7 @@ namespace PelvoLix.Ivan
 				DrawingEntity entity = EntityFactory.Create(r);
 				entity.Attach(this, r.m_dxfName, r.m_groups);
 				Register(entity);
+				AddNamedBy(entity);
 				if (parent != null && r.m_dxfName == "ATTRIB")
 					parent.m_children.Add(entity);
 				else if (r.m_dxfName == "POLYLINE" || (r.m_dxfName == "INSERT" && r.Int(66) == 1))

@@ -24,7 +24,8 @@ namespace PelvoLix.Ivan
 	public class Layout : DrawingObject
 	{
 		public override ObjectType ObjectType { get { return ObjectType.ITLAYOUT; } }
-		public string Name { get { return Str(1); } }
+		/// <summary>The layout's name: code 1 of its AcDbLayout part (the AcDbPlotSettings part's 1 names its page setup).</summary>
+		public string Name { get { return Subclass("AcDbLayout").Str(1); } }
 		internal override string RecordName { get { return Name; } }
 	}
 
@@ -218,7 +219,8 @@ namespace PelvoLix.Ivan
 		public int DIMALTTZ { get { return Int(286); } }
 		public bool DIMUPT { get { return Bool(288); } }
 		public int DIMATFIT { get { return Int(289, 3); } }
-		public TextStyle DIMTXSTY { get { return Ref<TextStyle>(340); } }
+		/// <summary>The text style in code 340; the Standard one where the record leaves 340 out.</summary>
+		public TextStyle DIMTXSTY { get { return IndexOf(340) < 0 ? m_drawing.TextStyles["Standard"] : Ref<TextStyle>(340); } }
 		public Block DIMLDRBLK { get { return Ref<Block>(341); } }
 		public Block DIMBLK { get { return Ref<Block>(342); } }
 		public Block DIMBLK1 { get { return Ref<Block>(343); } }

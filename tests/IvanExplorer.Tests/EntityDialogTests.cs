@@ -244,7 +244,9 @@ namespace IvanExplorer.Tests
 			Assert.Equal(F2(3.1416), Text(arc, "textEndAngle"));
 			Assert.Equal("True", Text(arc, "textIsPartial"));
 			Assert.Equal("True", Text(arc, "textHasLeader"));
-			Derived<formDimension>(arc);
+			// Its AcDbDimension part leaves out 41 and 71: the arc's own 41 and 71 are not read for them.
+			formDimension dimension = Derived<formDimension>(arc);
+			Assert.Equal(F2(1) + "|MiddleCenter", Text(dimension, "textLineSpacingFactor") + "|" + Text(dimension, "textAttachmentPoint"));
 			arc.Close();
 		}
 

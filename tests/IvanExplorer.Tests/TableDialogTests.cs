@@ -32,12 +32,41 @@ namespace IvanExplorer.Tests
 		}
 
 		[Fact]
-		public void AFileThatIsNotADrawingIsRefused()
+		public void MainWindowShowsWhyAFileIsNotADrawingAndCloses()
 		{
 			string path = Path.GetTempFileName();
-			File.WriteAllText(path, "hello\nworld\n");
-			InvalidDataException ex = Assert.Throws<InvalidDataException>(() => Drawing.Open(path));
-			Assert.Contains("not a DXF drawing", ex.Message);
+			File.WriteAllText(path, "this is not a drawing\n");
+			formMain main = null;
+			Form box = Opens(() => main = Shown(new formMain(path)));
+			Assert.Contains("not a DXF drawing", Field<string>(box, "msgbox_text"));
+			Assert.True(main.IsDisposed);
+			File.Delete(path);
+		}
+
+		[Fact]
+		public void ADrawingOfOnlyAnEntitiesSectionOpensWithTheRecordsItsEntitiesName()
+		{
+			string path = Path.GetTempFileName();
+			File.WriteAllText(path, string.Join("\n", "0", "SECTION", "2", "ENTITIES",
+				"0", "LINE", "8", "WALLS", "10", "0", "20", "0", "30", "0", "11", "4", "21", "3", "31", "0",
+				"0", "TEXT", "10", "1", "20", "1", "30", "0", "40", "2.5", "1", "Hall",
+				"0", "ENDSEC", "0", "EOF", ""));
+			formMain main = Shown(new formMain(path));
+			TreeView tree = (TreeView)Find(main, "tvwTables");
+			Assert.Equal("*Model_Space,*Paper_Space", string.Join(",", tree.Nodes[0].Nodes.Cast<TreeNode>().Select(n => n.Text)));
+			tree.SelectedNode = tree.Nodes[0].Nodes[0];
+			Form block = Opens(() => DoubleClick(tree));
+			Assert.Equal(new[] { "1|ITLINE", "2|ITTEXT" }, Rows(block, "lvwEntities"));
+
+			DrawingEntityList entities = ((Block)tree.SelectedNode.Tag).Entities.Select(100);
+			formDrawingEntity line = Shown(new formDrawingEntity(entities[0], false));
+			Assert.Equal("WALLS|ByLayer", Text(line, "txtLayer") + "|" + Text(line, "txtLinetype"));
+			formText text = Shown(new formText((Text)entities[1], false));
+			Assert.Equal("Standard", Text(text, "txtStyle"));
+			Assert.Equal("0", Text(ClickOpens(text, "btnDerived"), "txtLayer"));
+			line.Close();
+			text.Close();
+			main.Close();
 			File.Delete(path);
 		}
 

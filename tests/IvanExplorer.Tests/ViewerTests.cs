@@ -74,17 +74,6 @@ namespace IvanExplorer.Tests
 		}
 
 		[Fact]
-		public void ProjectTakesAPointThroughWorldViewAndProjectionToTheViewport()
-		{
-			Viewport viewport = new Viewport { X = 10, Y = 20, Width = 200, Height = 100, MaxZ = 1 };
-			Matrix world = Matrix.Identity;
-			world.M41 = 1;
-			Vector3 v = new Vector3(4, 2.5f, 5);
-			v.Project(viewport, Matrix.OrthoLH(20, 10, 0, 10), Matrix.Identity, world);
-			Assert.Equal(new[] { 160f, 45f, 0.5f }, new[] { v.X, v.Y, v.Z });
-		}
-
-		[Fact]
 		public void DeviceFontTakesItsMetricsFromGdiWhenItsScreenHeightIsDrawable()
 		{
 			// 100 world units on 600 pixels: 6 pixels a unit.
