@@ -744,12 +744,14 @@ namespace IvanExplorer
 			// This is modal, with this form as owner, and blocks until the definition dialog
 			// closes.
 			frmRasterImageDef.ShowDialog(this);
+			frmRasterImageDef.Dispose();
 		}
 		private void btnDerived_Click(object eventSender, System.EventArgs eventArgs)
 		{
 			// The layout flag is kept only to pass on to the entity dialog unchanged.
 			formDrawingEntity frmDrawingEntity = new formDrawingEntity(m_objRasterImage, m_boolOnLayout);
 			frmDrawingEntity.ShowDialog(this);
+			frmDrawingEntity.Dispose();
 		}
 	}
 }

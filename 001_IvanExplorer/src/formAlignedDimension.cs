@@ -68,6 +68,7 @@ namespace IvanExplorer
 		{
 			formDimension form = new formDimension(m_objAlignedDimension, m_boolOnLayout);
 			form.ShowDialog(this);
+			form.Dispose();
 		}
 
 		protected override void Dispose(bool disposing)

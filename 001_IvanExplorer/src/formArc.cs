@@ -79,6 +79,7 @@ namespace IvanExplorer
 		{
 			formDrawingEntity form = new formDrawingEntity(m_objArc, m_boolOnLayout);
 			form.ShowDialog(this);
+			form.Dispose();
 		}
 
 		#endregion

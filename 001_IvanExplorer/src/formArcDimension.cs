@@ -121,6 +121,7 @@ namespace IvanExplorer
 		{
 			formDimension a=new formDimension(m_objArcDimension,m_boolOnLayout);
 			a.ShowDialog(this);
+			a.Dispose();
 		}
 		#region Windows Form Designer generated code
 		protected override void Dispose( bool disposing )

@@ -68,6 +68,7 @@ namespace IvanExplorer
 		{
 			formDrawingEntity form = new formDrawingEntity(m_objAttribute, m_boolOnLayout);
 			form.ShowDialog(this);
+			form.Dispose();
 		}
 
 		protected override void Dispose(bool disposing)

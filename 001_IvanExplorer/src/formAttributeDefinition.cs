@@ -77,6 +77,7 @@ namespace IvanExplorer
 		{
 			formDrawingEntity form = new formDrawingEntity(m_objAttributeDefinition, m_boolOnLayout);
 			form.ShowDialog(this);
+			form.Dispose();
 		}
 
 		protected override void Dispose(bool disposing)

@@ -417,7 +417,7 @@ namespace IvanExplorer
 		
 		private void lvwEntities_DoubleClick(object sender, System.EventArgs e)
 		{
-			System.Windows.Forms.Form objDialog;
+			System.Windows.Forms.Form objDialog = null;
 
 			// MultiSelect is off, so there is at most one selected item.
 			ListViewItem objListItem = lvwEntities.SelectedItems[0];
@@ -701,6 +701,8 @@ namespace IvanExplorer
 				break;
 
 			}
+			if (objDialog != null)
+				objDialog.Dispose();
 		}
 
 	} // Class

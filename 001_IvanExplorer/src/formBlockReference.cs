@@ -90,6 +90,7 @@ namespace IvanExplorer
 		{
 			formDrawingEntity form = new formDrawingEntity(m_objBlockReference, m_boolOnLayout);
 			form.ShowDialog(this);
+			form.Dispose();
 		}
 
 		protected override void Dispose(bool disposing)

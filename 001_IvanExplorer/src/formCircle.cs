@@ -73,6 +73,7 @@ namespace IvanExplorer
 		{
 			formDrawingEntity form = new formDrawingEntity(m_objCircle, m_boolOnLayout);
 			form.ShowDialog(this);
+			form.Dispose();
 		}
 
 		#endregion

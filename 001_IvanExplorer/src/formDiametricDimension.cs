@@ -43,6 +43,7 @@ namespace IvanExplorer
 			// Opens the base dimension dialog modally on the same object, keeping the layout flag.
 			formDimension dimension = new formDimension(m_objDiametricDimension, m_boolOnLayout);
 			dimension.ShowDialog(this);
+			dimension.Dispose();
 		}
 	}
 }

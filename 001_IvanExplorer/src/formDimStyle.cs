@@ -324,6 +324,7 @@ namespace IvanExplorer {
             // The dialog is modal and owned by this form. This form stays blocked until it is
             // closed, and it centers on this form because its start position is set to the parent.
             formProps.ShowDialog(this);
+            formProps.Dispose();
         }
     }
 }

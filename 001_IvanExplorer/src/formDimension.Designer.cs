@@ -629,6 +629,7 @@ namespace IvanExplorer
 		{
 			formDrawingEntity dlg = new formDrawingEntity(m_objDimension, m_boolOnLayout);
 			dlg.ShowDialog(this);
+			dlg.Dispose();
 		}
 	}
 }

@@ -57,12 +57,14 @@ namespace IvanExplorer
 		{
 			formColor form = new formColor(m_objDrawingEntity.Color);
 			form.ShowDialog(this);
+			form.Dispose();
 		}
 
 		private void btnDerived_Click(object sender, System.EventArgs e)
 		{
 			formDrawingObject form = new formDrawingObject(m_objDrawingEntity);
 			form.ShowDialog(this);
+			form.Dispose();
 		}
 
 		protected override void Dispose(bool disposing)

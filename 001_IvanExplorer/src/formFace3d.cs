@@ -99,6 +99,7 @@ namespace IvanExplorer
 		{
 			formDrawingEntity form = new formDrawingEntity(m_objFace3d, m_boolOnLayout);
 			form.ShowDialog(this);
+			form.Dispose();
 		}
 
 		#endregion

@@ -81,6 +81,7 @@ namespace IvanExplorer
 		{
 			formDrawingEntity form = new formDrawingEntity(m_objHatch, m_boolOnLayout);
 			form.ShowDialog(this);
+			form.Dispose();
 		}
 
 		#endregion

@@ -83,6 +83,7 @@ namespace IvanExplorer
 		{
 			formDimension form = new formDimension(m_objJoggedDimension, m_boolOnLayout);
 			form.ShowDialog(this);
+			form.Dispose();
 		}
 
 		protected override void Dispose(bool disposing)

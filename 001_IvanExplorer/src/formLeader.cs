@@ -239,6 +239,7 @@ namespace IvanExplorer
 			// The dialog opens modal and owned by this form, so it blocks this dialog until
 			// closed.
 			frm.ShowDialog(this);
+			frm.Dispose();
 		}
 
 		protected override void Dispose(bool disposing)

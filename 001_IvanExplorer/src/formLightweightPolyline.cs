@@ -93,6 +93,7 @@ namespace IvanExplorer
 		{
 			formDrawingEntity form = new formDrawingEntity(m_objLightweightPolyline, m_boolOnLayout);
 			form.ShowDialog(this);
+			form.Dispose();
 		}
 
 		#endregion

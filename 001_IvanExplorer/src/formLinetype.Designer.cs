@@ -116,6 +116,7 @@ namespace IvanExplorer
 			IvanExplorer.formDrawingObject MySubForm = new IvanExplorer.formDrawingObject(m_objLinetype);
 
 			MySubForm.ShowDialog (this);
+			MySubForm.Dispose();
 		}
 
 

@@ -105,6 +105,7 @@ namespace IvanExplorer
 			IvanExplorer.formDrawingObject MySubForm = new IvanExplorer.formDrawingObject(m_objMLineStyle);
 
 			MySubForm.ShowDialog (this);
+			MySubForm.Dispose();
 		}
 
 
@@ -113,6 +114,7 @@ namespace IvanExplorer
 			IvanExplorer.formColor MySubForm = new IvanExplorer.formColor(m_objMLineStyle.FillColor);
 
 			MySubForm.ShowDialog (this);
+			MySubForm.Dispose();
 		}
 
 

@@ -140,6 +140,7 @@ namespace IvanExplorer
         {
             formDrawingEntity formDrawingEntityForm = new formDrawingEntity(m_objMText, m_boolOnLayout);
             formDrawingEntityForm.ShowDialog(this);
+            formDrawingEntityForm.Dispose();
         }
 
         private void btnBackgroundColor_Click(System.Object sender, System.EventArgs e)
@@ -147,6 +148,7 @@ namespace IvanExplorer
             // Passes the entity's own BackgroundColor object to the colour dialog.
             formColor formColorForm = new formColor(m_objMText.BackgroundColor);
             formColorForm.ShowDialog(this);
+            formColorForm.Dispose();
         }
 
         protected override void Dispose(bool disposing)

@@ -83,6 +83,7 @@ namespace IvanExplorer
 			else
 				return;
 			objDialog.ShowDialog(this);
+			objDialog.Dispose();
 		}
 
 		protected override void Dispose(bool disposing)

@@ -84,6 +84,7 @@ namespace IvanExplorer
 			// Modal and owned by this form, so this dialog stays blocked until the second one
 			// closes.
 			form.ShowDialog(this);
+			form.Dispose();
 		}
 
 		#endregion

@@ -1620,6 +1620,7 @@ namespace IvanExplorer
 			// Reached only when UCSType is NamedUCS and the UCS tab is enabled.
 			formUCS frm = new formUCS(m_objPsViewport.NamedUCS);
 			frm.ShowDialog(this);
+			frm.Dispose();
 		}
 
 		private void btnBaseUCS_Click(object sender, System.EventArgs e)
@@ -1627,6 +1628,7 @@ namespace IvanExplorer
 			// Reached only when BaseUCSType is UcsCaptureStyle and the UCS tab is enabled.
 			formUCS frm = new formUCS(m_objPsViewport.BaseUCS);
 			frm.ShowDialog(this);
+			frm.Dispose();
 		}
 
 		private void btnDerived_Click(object sender, System.EventArgs e)
@@ -1638,6 +1640,7 @@ namespace IvanExplorer
 			// The dialog is modal and owned by this form, so this form stays blocked until it
 			// closes.
 			dlg.ShowDialog(this);
+			dlg.Dispose();
 		}
 	}
 }

@@ -61,6 +61,7 @@ namespace IvanExplorer
 		{
 			formDimension form = new formDimension(m_objRadialDimension, m_boolOnLayout);
 			form.ShowDialog(this);
+			form.Dispose();
 		}
 
 		protected override void Dispose(bool disposing)

@@ -323,6 +323,7 @@ namespace IvanExplorer
             // The dialog is modal with this form as its owner, so this dialog stays blocked until
             // the general one closes.
             dimension.ShowDialog(this);
+            dimension.Dispose();
         }
 
         #endregion

@@ -53,6 +53,7 @@ namespace IvanExplorer
 			// entity's base properties, modal over this one.
 			formDrawingEntity form = new formDrawingEntity(m_objText, m_boolOnLayout);
 			form.ShowDialog(this);
+			form.Dispose();
 		}
 	}
 }

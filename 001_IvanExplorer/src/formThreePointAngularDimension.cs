@@ -79,6 +79,7 @@ namespace IvanExplorer
 		{
 			formDimension form = new formDimension(m_objThreePointAngularDimension, m_boolOnLayout);
 			form.ShowDialog(this);
+			form.Dispose();
 		}
 
 		protected override void Dispose(bool disposing)

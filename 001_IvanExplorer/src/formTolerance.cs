@@ -118,6 +118,7 @@ namespace IvanExplorer
 			// through unchanged.
 			formDrawingEntity entity = new formDrawingEntity(m_objTolerance, m_boolOnLayout);
 			entity.ShowDialog(this);
+			entity.Dispose();
 		}
 	}
 }

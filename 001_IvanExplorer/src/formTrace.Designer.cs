@@ -76,6 +76,7 @@ namespace IvanExplorer
         {
             formDrawingEntity formPage = new formDrawingEntity(m_objTrace, m_boolOnLayout);
             formPage.ShowDialog(this);
+            formPage.Dispose();
         }
 
         protected override void Dispose(bool disposing)

@@ -90,6 +90,7 @@ namespace IvanExplorer
 		{
 			formDimension form = new formDimension(m_objTwoLineAngularDimension, m_boolOnLayout);
 			form.ShowDialog(this);
+			form.Dispose();
 		}
 
 		protected override void Dispose(bool disposing)

@@ -59,6 +59,7 @@ namespace IvanExplorer
 			formDrawingObject formDrawingObject1 = new formDrawingObject(m_objUCS);
 			
 			formDrawingObject1.ShowDialog(this);
+			formDrawingObject1.Dispose();
 		
 		}
 
@@ -67,6 +68,7 @@ namespace IvanExplorer
 			// Reached only when BaseUCSType is Derived.
 			formUCS frm = new formUCS(m_objUCS.BaseUCS);
 			frm.ShowDialog(this);
+			frm.Dispose();
 		}
 
 		protected override void Dispose(bool disposing)

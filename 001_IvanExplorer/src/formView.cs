@@ -204,6 +204,7 @@ namespace IvanExplorer
 			formDrawingObject frm= new formDrawingObject(m_objView);
 			// Modal and owned by this form, so this form stays blocked until the child closes.
 			frm.ShowDialog(this);
+			frm.Dispose();
 		}
 
 		private void btnNamedUCS_Click(object sender, System.EventArgs e)
@@ -211,6 +212,7 @@ namespace IvanExplorer
 			// Reached only when UCSType is NamedUCS and the UCS tab is enabled.
 			formUCS frm = new formUCS(m_objView.NamedUCS);
 			frm.ShowDialog(this);
+			frm.Dispose();
 		}
 
 		private void btnBaseUCS_Click(object sender, System.EventArgs e)
@@ -218,6 +220,7 @@ namespace IvanExplorer
 			// Reached only when BaseUCSType is ViewBase and the UCS tab is enabled.
 			formUCS frm = new formUCS(m_objView.BaseUCS);
 			frm.ShowDialog(this);
+			frm.Dispose();
 		}
 
 		/// <summary>

@@ -1387,6 +1387,7 @@ namespace IvanExplorer
 			// Reached only when UCSType is NamedUCS and the UCS tab is enabled.
 			formUCS frm = new formUCS(m_objViewport.NamedUCS);
 			frm.ShowDialog(this);
+			frm.Dispose();
 		}
 
 		private void btnBaseUCS_Click(object sender, System.EventArgs e)
@@ -1394,6 +1395,7 @@ namespace IvanExplorer
 			// Reached only when BaseUCSType is PluginUCS and the UCS tab is enabled.
 			formUCS frm = new formUCS(m_objViewport.BaseUCS);
 			frm.ShowDialog(this);
+			frm.Dispose();
 		}
 
 		private void btnDerived_Click(object sender, System.EventArgs e)
@@ -1403,6 +1405,7 @@ namespace IvanExplorer
 			// Passing this as the owner keeps the child above this form. The call blocks until the
 			// child closes.
 			dialog.ShowDialog(this);
+			dialog.Dispose();
 		}
 
 	}

@@ -277,7 +277,7 @@ internal sealed class AciPalette
         m_argbColors[225] = new Argb(153, 76, 133);
         m_argbColors[226] = new Argb(127, 0, 95);
         m_argbColors[227] = new Argb(126, 63, 111);
-        m_argbColors[228] = new Argb(65, 0, 53);
+        m_argbColors[228] = new Argb(76, 0, 57);
         m_argbColors[229] = new Argb(76, 38, 66);
         m_argbColors[230] = new Argb(255, 0, 127);
         m_argbColors[231] = new Argb(255, 127, 191);

@@ -252,9 +252,7 @@ namespace IvanExplorer.Tests
 			formMain main = Shown(new formMain(DrawingPath));
 			TreeView tree = (TreeView)Find(main, "tvwTables");
 			tree.SelectedNode = tree.Nodes.Cast<TreeNode>().First(n => n.Text == "Blocks").Nodes.Cast<TreeNode>().First(n => n.Text == "*U7");
-			Form dialog = Opens(() => DoubleClick(tree));
-			Assert.IsType<formBlock>(dialog);
-			Assert.Equal("*U7", Text(dialog, "txtName"));
+			Assert.Equal("formBlock|*U7", Opens(() => DoubleClick(tree), dialog => dialog.GetType().Name + "|" + Text(dialog, "txtName")));
 			main.Close();
 		}
 	}

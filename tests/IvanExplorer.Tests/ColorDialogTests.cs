@@ -41,12 +41,8 @@ namespace IvanExplorer.Tests
 			Assert.Equal("30", Text(form, "txtFillColor"));
 			Assert.Equal(new[] { "1|" + 0.25.ToString("F2") + "|Red|DASHED", "2|" + (-0.25).ToString("F2") + "|Blue|Continuous" }, Rows(form, "listElements"));
 
-			Form color = ClickOpens(form, "btnFillColor");
-			Assert.IsType<formColor>(color);
-			Assert.Equal("127", Text(color, "txtGreen"));
-			Form derived = ClickOpens(form, "btnDerived");
-			Assert.IsType<formDrawingObject>(derived);
-			Assert.Equal("300", Text(derived, "txtHandle"));
+			Assert.Equal("formColor|127", ClickOpens(form, "btnFillColor", color => color.GetType().Name + "|" + Text(color, "txtGreen")));
+			Assert.Equal("formDrawingObject|300", ClickOpens(form, "btnDerived", derived => derived.GetType().Name + "|" + Text(derived, "txtHandle")));
 			form.Close();
 		}
 
@@ -58,9 +54,7 @@ namespace IvanExplorer.Tests
 			TreeNode styles = tree.Nodes.Cast<TreeNode>().First(n => n.Text == "MLineStyles");
 			Assert.Equal(new[] { "Standard", "PIPE" }, styles.Nodes.Cast<TreeNode>().Select(n => n.Text));
 			tree.SelectedNode = styles.Nodes[0];
-			Form dialog = Opens(() => DoubleClick(tree));
-			Assert.IsType<formMLineStyle>(dialog);
-			Assert.Equal("Standard", Text(dialog, "txtName"));
+			Assert.Equal("formMLineStyle|Standard", Opens(() => DoubleClick(tree), dialog => dialog.GetType().Name + "|" + Text(dialog, "txtName")));
 			main.Close();
 		}
 	}

@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using System.Windows.Forms;
 using PelvoLix.Ivan;
@@ -24,13 +25,15 @@ namespace IvanExplorer.Tests
 			return form.GetType().GetFields(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).First(f => f.Name.StartsWith("m_obj")).GetValue(form);
 		}
 
-		/// <summary>Clicks btnDerived and checks that it opened a dialog of type T on the same object.</summary>
-		private static T Derived<T>(Form form) where T : Form
+		/// <summary>Clicks btnDerived, checks that it opened a dialog of type T on the same object and gives what read takes from it while it is shown.</summary>
+		private static string Derived<T>(Form form, Func<Form, string> read = null) where T : Form
 		{
-			Form opened = ClickOpens(form, "btnDerived");
-			Assert.IsType<T>(opened);
-			Assert.Same(ObjectOf(form), ObjectOf(opened));
-			return (T)opened;
+			return ClickOpens(form, "btnDerived", opened =>
+			{
+				Assert.IsType<T>(opened);
+				Assert.Same(ObjectOf(form), ObjectOf(opened));
+				return read == null ? null : read(opened);
+			});
 		}
 
 		[Fact]
@@ -63,10 +66,8 @@ namespace IvanExplorer.Tests
 			Assert.Equal("ByLayer", Text(form, "txtPlotStyle"));
 			Assert.Equal("True", Text(form, "txtIsVisible"));
 			Assert.Equal("False", Text(form, "txtOnLayout"));
-			Form drawingObject = ClickOpens(form, "btnDerived");
-			Assert.Equal("400", Text(drawingObject, "txtHandle"));
-			Assert.Equal("Red", Text(ClickOpens(form, "btnColor"), "txtEntityColor"));
-			Assert.Equal("ITTEXT", Text(drawingObject, "txtObjectType"));
+			Assert.Equal("400|ITTEXT", ClickOpens(form, "btnDerived", drawingObject => Text(drawingObject, "txtHandle") + "|" + Text(drawingObject, "txtObjectType")));
+			Assert.Equal("Red", ClickOpens(form, "btnColor", color => Text(color, "txtEntityColor")));
 			form.Close();
 
 			// Defaults where the file leaves the codes out, and the flag of a layout's entity.
@@ -94,9 +95,7 @@ namespace IvanExplorer.Tests
 			Assert.Equal("True", Text(form, "txtHasBackgroundMask"));
 			Assert.Equal(F2(1.25), Text(form, "txtBorderOffsetFactor"));
 			Assert.Equal("3", Text(form, "txtBackgroundColor"));
-			Form color = ClickOpens(form, "btnBackgroundColor");
-			Assert.Equal("Green", Text(color, "txtEntityColor"));
-			Assert.Equal("255", Text(color, "txtGreen"));
+			Assert.Equal("Green|255", ClickOpens(form, "btnBackgroundColor", color => Text(color, "txtEntityColor") + "|" + Text(color, "txtGreen")));
 			Derived<formDrawingEntity>(form);
 			form.Close();
 
@@ -169,12 +168,8 @@ namespace IvanExplorer.Tests
 			Assert.Equal("60", Text(form, "txtBrightness"));
 			Assert.Equal("False", Text(form, "txtTransparencyOn"));
 			Assert.Equal(new[] { "1|" + F2(0) + "|" + F2(0), "2|" + F2(640) + "|" + F2(0), "3|" + F2(320) + "|" + F2(480) }, Rows(form, "listVertices"));
-			Form imageDef = ClickOpens(form, "btnImageDef");
-			Assert.Equal("images/site-plan.png", Text(imageDef, "txtFilePath"));
-			Assert.Equal(F2(640), Text(imageDef, "txtSizeX"));
-			Assert.Equal(F4(0.25), Text(imageDef, "txtPixelSizeY"));
-			Assert.Equal("True", Text(imageDef, "txtIsLoaded"));
-			Assert.Equal("Inches", Text(imageDef, "txtResolutionUnits"));
+			Assert.Equal(string.Join("|", "images/site-plan.png", F2(640), F4(0.25), "True", "Inches"), ClickOpens(form, "btnImageDef", imageDef => string.Join("|",
+				Text(imageDef, "txtFilePath"), Text(imageDef, "txtSizeX"), Text(imageDef, "txtPixelSizeY"), Text(imageDef, "txtIsLoaded"), Text(imageDef, "txtResolutionUnits"))));
 			Derived<formDrawingEntity>(form);
 			form.Close();
 		}
@@ -190,9 +185,9 @@ namespace IvanExplorer.Tests
 			Assert.Equal("True", Text(form, "txtIsUCSIconOn"));
 			Assert.Equal("TILTED", Text(form, "txtNamedUCSName"));
 			Assert.Equal("UcsCaptureStyle", Text(form, "txtBaseUCSType"));
-			Assert.Equal("TILTED", Text(ClickOpens(form, "btnNamedUCS"), "txtName"));
-			Assert.Equal("BASE", Text(ClickOpens(form, "btnBaseUCS"), "txtName"));
-			Assert.Equal("True", Text(Derived<formDrawingEntity>(form), "txtOnLayout"));
+			Assert.Equal("TILTED", ClickOpens(form, "btnNamedUCS", ucs => Text(ucs, "txtName")));
+			Assert.Equal("BASE", ClickOpens(form, "btnBaseUCS", ucs => Text(ucs, "txtName")));
+			Assert.Equal("True", Derived<formDrawingEntity>(form, entity => Text(entity, "txtOnLayout")));
 			form.Close();
 
 			formPsViewport plain = Shown(new formPsViewport(Entity<PsViewport>("40D", "*Paper_Space"), true));
@@ -228,7 +223,7 @@ namespace IvanExplorer.Tests
 			Assert.Equal(F2(5), Text(rotated, "textExtensionLine2OriginX"));
 			Assert.Equal(F2(5), Text(rotated, "textDimensionLineLocationY"));
 			Assert.Equal(F2(90), Text(rotated, "textExtensionLineRotation"));
-			Assert.Equal("*D1", Text(Derived<formDimension>(rotated), "textAnonymousBlock"));
+			Assert.Equal("*D1", Derived<formDimension>(rotated, dimension => Text(dimension, "textAnonymousBlock")));
 			rotated.Close();
 
 			Form diametric = Shown(new formDiametricDimension(Entity<DiametricDimension>("40A"), false));
@@ -245,8 +240,7 @@ namespace IvanExplorer.Tests
 			Assert.Equal("True", Text(arc, "textIsPartial"));
 			Assert.Equal("True", Text(arc, "textHasLeader"));
 			// Its AcDbDimension part leaves out 41 and 71: the arc's own 41 and 71 are not read for them.
-			formDimension dimension = Derived<formDimension>(arc);
-			Assert.Equal(F2(1) + "|MiddleCenter", Text(dimension, "textLineSpacingFactor") + "|" + Text(dimension, "textAttachmentPoint"));
+			Assert.Equal(F2(1) + "|MiddleCenter", Derived<formDimension>(arc, dimension => Text(dimension, "textLineSpacingFactor") + "|" + Text(dimension, "textAttachmentPoint")));
 			arc.Close();
 		}
 

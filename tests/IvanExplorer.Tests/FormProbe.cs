@@ -51,13 +51,27 @@ namespace IvanExplorer.Tests
 		/// <summary>Clicks the button (on a hidden tab page too) and gives the modal dialog it opened, closed again once loaded.</summary>
 		internal static Form ClickOpens(Control form, string buttonName)
 		{
-			return Opens(() => Raise(Find(form, buttonName), "OnClick"));
+			return ClickOpens(form, buttonName, opened => opened);
+		}
+
+		/// <summary>Clicks the button and gives what read takes from the modal dialog it opened while it is shown, before the program disposes it.</summary>
+		internal static T ClickOpens<T>(Control form, string buttonName, Func<Form, T> read)
+		{
+			return Opens(() => Raise(Find(form, buttonName), "OnClick"), read);
 		}
 
 		/// <summary>Runs the action and gives the modal dialog it opened (null if none), closed again once loaded.</summary>
 		internal static Form Opens(Action action)
 		{
+			return Opens(action, opened => opened);
+		}
+
+		/// <summary>Runs the action and gives what read takes from the modal dialog it opened (null if none) while it is shown, then closes it.</summary>
+		internal static T Opens<T>(Action action, Func<Form, T> read)
+		{
 			Form opened = null;
+			T result = default(T);
+			Exception failed = null;
 			Timer timer = new Timer { Interval = 20 };
 			timer.Tick += delegate
 			{
@@ -67,13 +81,17 @@ namespace IvanExplorer.Tests
 				if (opened != null)
 				{
 					timer.Stop();
+					try { result = read(opened); }
+					catch (Exception e) { failed = e; }
 					opened.Close();
 				}
 			};
 			timer.Start();
 			action();
 			timer.Stop();
-			return opened;
+			if (failed != null)
+				System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(failed).Throw();
+			return opened == null ? read(null) : result;
 		}
 
 		/// <summary>Raises a control's DoubleClick as a user's double-click does.</summary>

@@ -25,9 +25,7 @@ namespace IvanExplorer.Tests
 			Assert.Contains(tables, t => t.StartsWith("Blocks:*Model_Space,*Paper_Space,_ArchTick"));
 
 			tree.SelectedNode = tree.Nodes.Cast<TreeNode>().First(n => n.Text == "UCSs").Nodes[1];
-			Form dialog = Opens(() => DoubleClick(tree));
-			Assert.IsType<formUCS>(dialog);
-			Assert.Equal("TILTED", Text(dialog, "txtName"));
+			Assert.Equal("formUCS|TILTED", Opens(() => DoubleClick(tree), dialog => dialog.GetType().Name + "|" + Text(dialog, "txtName")));
 			main.Close();
 		}
 
@@ -55,15 +53,14 @@ namespace IvanExplorer.Tests
 			TreeView tree = (TreeView)Find(main, "tvwTables");
 			Assert.Equal("*Model_Space,*Paper_Space", string.Join(",", tree.Nodes[0].Nodes.Cast<TreeNode>().Select(n => n.Text)));
 			tree.SelectedNode = tree.Nodes[0].Nodes[0];
-			Form block = Opens(() => DoubleClick(tree));
-			Assert.Equal(new[] { "1|ITLINE", "2|ITTEXT" }, Rows(block, "lvwEntities"));
+			Assert.Equal(new[] { "1|ITLINE", "2|ITTEXT" }, Opens(() => DoubleClick(tree), block => Rows(block, "lvwEntities")));
 
 			DrawingEntityList entities = ((Block)tree.SelectedNode.Tag).Entities.Select(100);
 			formDrawingEntity line = Shown(new formDrawingEntity(entities[0], false));
 			Assert.Equal("WALLS|ByLayer", Text(line, "txtLayer") + "|" + Text(line, "txtLinetype"));
 			formText text = Shown(new formText((Text)entities[1], false));
 			Assert.Equal("Standard", Text(text, "txtStyle"));
-			Assert.Equal("0", Text(ClickOpens(text, "btnDerived"), "txtLayer"));
+			Assert.Equal("0", ClickOpens(text, "btnDerived", entity => Text(entity, "txtLayer")));
 			line.Close();
 			text.Close();
 			main.Close();
@@ -115,9 +112,7 @@ namespace IvanExplorer.Tests
 			Assert.Equal("BASE", Text(form, "txtBaseUCSName"));
 			Assert.Equal(30.0.ToString("F4"), Text(form, "txtOriginZ"));
 			Assert.Equal((-1.0).ToString("F4"), Text(form, "txtYVectorX"));
-			Form baseUcs = ClickOpens(form, "btnBaseUCS");
-			Assert.Equal("BASE", Text(baseUcs, "txtName"));
-			Assert.False(Find(baseUcs, "btnBaseUCS").Enabled);
+			Assert.Equal("BASE|False", ClickOpens(form, "btnBaseUCS", baseUcs => Text(baseUcs, "txtName") + "|" + Find(baseUcs, "btnBaseUCS").Enabled));
 			form.Close();
 		}
 
@@ -129,7 +124,7 @@ namespace IvanExplorer.Tests
 			Assert.Equal("NamedUCS", Text(plan, "txtUCSType"));
 			Assert.Equal("TILTED", Text(plan, "txtNamedUCSName"));
 			Assert.Equal("ViewBase", Text(plan, "txtBaseUCSType"));
-			Assert.Equal("TILTED", Text(ClickOpens(plan, "btnNamedUCS"), "txtName"));
+			Assert.Equal("TILTED", ClickOpens(plan, "btnNamedUCS", ucs => Text(ucs, "txtName")));
 			plan.Close();
 
 			formView side = Shown(new formView(m_drawing.Views["SIDE"]));
@@ -148,8 +143,8 @@ namespace IvanExplorer.Tests
 			Assert.Equal("True", Text(form, "txtUCSIconAtOrigin"));
 			Assert.Equal("HiddenLine", Text(form, "txtRenderMode"));
 			Assert.Equal("PluginUCS", Text(form, "txtBaseUCSType"));
-			Assert.Equal("TILTED", Text(ClickOpens(form, "btnNamedUCS"), "txtName"));
-			Assert.Equal("BASE", Text(ClickOpens(form, "btnBaseUCS"), "txtName"));
+			Assert.Equal("TILTED", ClickOpens(form, "btnNamedUCS", ucs => Text(ucs, "txtName")));
+			Assert.Equal("BASE", ClickOpens(form, "btnBaseUCS", ucs => Text(ucs, "txtName")));
 			form.Close();
 
 			formViewport left = Shown(new formViewport(m_drawing.Viewports["Left"]));
