@@ -30,7 +30,7 @@ namespace IvanExViewerExample
             if( alternate == null )
                 Console.WriteLine( "typeface alternate: none" );
             else
-                Console.WriteLine( "typeface alternate: raster {0}, file {1}, bold {2}", alternate.Alternate1, alternate.Alternate2, alternate.Alternate3 );
+                Console.WriteLine( "typeface alternate: raster {0}, file {1}, bold {2}", alternate.RasterTypeface, alternate.AlternateTypeface, alternate.TypefaceAltIsBold );
 
             Device device = new Device();
             device.Viewport = new Viewport { Width = 800, Height = 600, MaxZ = 1 };

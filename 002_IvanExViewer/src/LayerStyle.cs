@@ -28,17 +28,17 @@ internal sealed partial class LayerStyle
     /// <summary>
     /// 复制构造函数
     /// </summary>
-    /// <param name="rpt">原对象</param>
-    public LayerStyle(LayerStyle rpt)
+    /// <param name="source">原对象</param>
+    public LayerStyle(LayerStyle source)
     {
         // Copies field by field through the source's properties. The pattern string is shared with
         // the source rather than duplicated, which is harmless because strings are immutable.
-        m_lineColor = rpt.LineColor;
-        m_lineWidth = rpt.LineWidth;
-        m_lineLen = rpt.LineLen;
-        m_lineTypePattern = rpt.LineTypePattern;
-        m_isLineStyleOk = rpt.IsLineStyleOk;
-        m_isLineScaleOk = rpt.IsLineScaleOk;
+        m_lineColor = source.LineColor;
+        m_lineWidth = source.LineWidth;
+        m_lineLen = source.LineLen;
+        m_lineTypePattern = source.LineTypePattern;
+        m_isLineStyleOk = source.IsLineStyleOk;
+        m_isLineScaleOk = source.IsLineScaleOk;
     }
     #endregion
 }

@@ -43,7 +43,7 @@ namespace IvanExplorer.Tests
 			FontXRefTable table = new FontXRefTable();
 			table.LoadTypefaceAltList();
 			TypefaceAlternate arial = table.GetAlternateTypeface("arial");
-			Assert.Equal(new[] { "Arial", "Arial", "ARIAL.TTF", "False" }, new[] { arial.Typeface, arial.Alternate1, arial.Alternate2, arial.Alternate3 });
+			Assert.Equal(new[] { "Arial", "Arial", "ARIAL.TTF", "False" }, new[] { arial.Typeface, arial.RasterTypeface, arial.AlternateTypeface, arial.TypefaceAltIsBold });
 			Assert.Null(table.GetAlternateTypeface("Nonesuch"));
 		}
 
@@ -53,8 +53,8 @@ namespace IvanExplorer.Tests
 			FontXRefTable table = new FontXRefTable();
 			table.LoadTypefaceAltList(DataFile("typefacealt.xml"));
 			TypefaceAlternate serif = table.GetAlternateTypeface("dejavu serif");
-			Assert.Equal(new[] { "Times New Roman", "DejaVuSerif.ttf", "False" }, new[] { serif.Alternate1, serif.Alternate2, serif.Alternate3 });
-			Assert.Equal("True", table.GetAlternateTypeface("DejaVu Sans Bold").Alternate3);
+			Assert.Equal(new[] { "Times New Roman", "DejaVuSerif.ttf", "False" }, new[] { serif.RasterTypeface, serif.AlternateTypeface, serif.TypefaceAltIsBold });
+			Assert.Equal("True", table.GetAlternateTypeface("DejaVu Sans Bold").TypefaceAltIsBold);
 		}
 
 		[Fact]

@@ -11,9 +11,9 @@ namespace PelvoLix.IvanExViewer
 
         private string _key;
         private string _typeface;
-        private string _alternate1;
-        private string _alternate2;
-        private string _alternate3;
+        private string _rasterTypeface;
+        private string _alternateTypeface;
+        private string _typefaceAltIsBold;
 
         #endregion
 
@@ -39,14 +39,14 @@ namespace PelvoLix.IvanExViewer
         /// <summary>
         /// Constructor
         /// </summary>
-        public TypefaceAlternate(string typeface, string alternate1, string alternate2, string alternate3)
+        public TypefaceAlternate(string typeface, string rasterTypeface, string alternateTypeface, string typefaceAltIsBold)
         {
             // The alternates are stored as given and may be null. Nothing here checks that they
             // are set.
             _typeface = typeface;
-            _alternate1 = alternate1;
-            _alternate2 = alternate2;
-            _alternate3 = alternate3;
+            _rasterTypeface = rasterTypeface;
+            _alternateTypeface = alternateTypeface;
+            _typefaceAltIsBold = typefaceAltIsBold;
             // ToUpper uses the current culture, so the same typeface can give a different key
             // under different cultures.
             _key = _typeface.Trim().ToUpper();
@@ -78,30 +78,30 @@ namespace PelvoLix.IvanExViewer
         }
 
         /// <summary>
-        /// Alternate1
+        /// Raster Typeface
         /// </summary>
-        public string Alternate1
+        public string RasterTypeface
         {
-            get { return _alternate1; }
-            set { _alternate1 = value; }
+            get { return _rasterTypeface; }
+            set { _rasterTypeface = value; }
         }
 
         /// <summary>
-        /// Alternate2
+        /// Alternate Typeface
         /// </summary>
-        public string Alternate2
+        public string AlternateTypeface
         {
-            get { return _alternate2; }
-            set { _alternate2 = value; }
+            get { return _alternateTypeface; }
+            set { _alternateTypeface = value; }
         }
 
         /// <summary>
-        /// Alternate3
+        /// Typeface Alternate Is Bold
         /// </summary>
-        public string Alternate3
+        public string TypefaceAltIsBold
         {
-            get { return _alternate3; }
-            set { _alternate3 = value; }
+            get { return _typefaceAltIsBold; }
+            set { _typefaceAltIsBold = value; }
         }
 
         #endregion
