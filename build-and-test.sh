@@ -5,4 +5,4 @@ cd "$(dirname "$0")"
 dotnet build IvanExplorer.slnx -v quiet -nologo
 runner="$(ls -d "${NUGET_PACKAGES:-$HOME/.nuget/packages}"/xunit.runner.console/2.9.3/tools/net48)/xunit.console.exe"
 xvfb-run -a mono "$runner" tests/IvanExplorer.Tests/bin/Debug/net48/IvanExplorer.Tests.dll -noshadow
-mono 002_IvanExViewer/example/bin/Debug/net48/IvanExViewerExample.exe romans
+mono IvanExViewer/example/bin/Debug/net48/IvanExViewerExample.exe romans
